@@ -6,10 +6,140 @@ using Microsoft.VisualBasic;
 using System.IO;
 using System.IO.Ports;
 using System.Runtime;
+using ECU_INTERFACE.classes;
 namespace ECU_INTERFACE.Forms
 {
     public partial class Ayarlar : Form
     {
+        #region//Degiskenler ve ekranın açılışı
+
+        private Language_pack lp = new Language_pack();
+        private progress_bar progress_bar_1;
+        private byte versiyon_num = 0;
+        private int islem_cubugu_degeri = 0;
+        private bool sonuc = false;
+        private bool hata_olustumu = false;
+
+        // EKU'nun ayarları
+        private int Lpgye_gecme_sicakligi, Lpgye_gecme_gecikmesi, Beklenen_enjeksiyon_suresi, Minumum_enjeksiyon_suresi;
+        private int Silindirler_arasi_beklem_suresi, Minumum_LPG_basinci, Maksimum_LPG_basinci, LPG_basinc_olcum_suresi;
+        private int Benzine_donme_sicakligi, normal_gaz_basinci_degeri;
+        private bool Direkt_LPGde_Calisabilsin, gaza_gecislerde_buzzer_aktif, devir_ucu_kullanilacak_mi;
+        private bool anlik_gaz_benzin_geci_gizle_Devir, sicak_motor_direkt_gazda_calissin_mi, aracin_motor_turu;
+        private byte yakit_turu, samandira_sensor_tipi, map_sensoru_varmi_tipi, bobin_sayisi, silindir_sayisi;
+        private byte min_devir, max_devir, yuksek_devir_benzine_donme_enj_suresi;
+        // versiyonu 80'den büyük EKU'lerin ekstra (enjektör) ayarları
+        private byte makismum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma, motor_sicaklik_uyarisi;
+        private byte oksijen_sensoru, kritik_sicaklik_benzine_don, anahtar_davranisi, enjektor_tipi, enjektor_tipi_degeri;
+        private byte sicak_motor_direkt_gaz;
+
+        public Ayarlar()
+        {
+            InitializeComponent();
+            ekrandaki_yazilari_ve_secenekleri_yukle();
+        }
+
+        // ekrandaki yazıları kayıtlı dile göre, seçim kutularının seçeneklerini doldurur
+        private void ekrandaki_yazilari_ve_secenekleri_yukle()
+        {
+            this.Text = lp.secilen_dile_gore_string_ver(117);
+            groupBox1.Text = lp.secilen_dile_gore_string_ver(90);
+            groupBox2.Text = lp.secilen_dile_gore_string_ver(91);
+            groupBox3.Text = lp.secilen_dile_gore_string_ver(92);
+            groupBox4.Text = lp.secilen_dile_gore_string_ver(330);
+            groupBox5.Text = lp.secilen_dile_gore_string_ver(332);
+            groupBox6.Text = lp.secilen_dile_gore_string_ver(102);
+            label1.Text = lp.secilen_dile_gore_string_ver(94);
+            label2.Text = lp.secilen_dile_gore_string_ver(95);
+            label3.Text = lp.secilen_dile_gore_string_ver(96);
+            label4.Text = lp.secilen_dile_gore_string_ver(97);
+            label5.Text = lp.secilen_dile_gore_string_ver(105);
+            checkBox3.Text = lp.secilen_dile_gore_string_ver(106);
+            checkBox1.Text = lp.secilen_dile_gore_string_ver(107);
+            checkBox7.Text = lp.secilen_dile_gore_string_ver(465);
+            label6.Text = lp.secilen_dile_gore_string_ver(98);
+            label7.Text = lp.secilen_dile_gore_string_ver(99);
+            label8.Text = lp.secilen_dile_gore_string_ver(100);
+            label9.Text = lp.secilen_dile_gore_string_ver(101);
+            label10.Text = lp.secilen_dile_gore_string_ver(104);
+            label11.Text = lp.secilen_dile_gore_string_ver(103);
+            label12.Text = lp.secilen_dile_gore_string_ver(111);
+            checkBox2.Text = lp.secilen_dile_gore_string_ver(288);
+            label13.Text = lp.secilen_dile_gore_string_ver(289);
+            label14.Text = lp.secilen_dile_gore_string_ver(290);
+            label15.Text = lp.secilen_dile_gore_string_ver(291);
+            label16.Text = lp.secilen_dile_gore_string_ver(292);
+            label17.Text = lp.secilen_dile_gore_string_ver(293);
+            checkBox4.Text = lp.secilen_dile_gore_string_ver(294);
+            radioButton3.Text = lp.secilen_dile_gore_string_ver(108);
+            radioButton1.Text = lp.secilen_dile_gore_string_ver(109);
+            radioButton2.Text = lp.secilen_dile_gore_string_ver(110);
+            label63.Text = lp.secilen_dile_gore_string_ver(343);
+            label59.Text = lp.secilen_dile_gore_string_ver(342);
+            label60.Text = lp.secilen_dile_gore_string_ver(341);
+            label72.Text = lp.secilen_dile_gore_string_ver(340);
+            label70.Text = lp.secilen_dile_gore_string_ver(464);
+            label56.Text = lp.secilen_dile_gore_string_ver(331);
+            label38.Text = lp.secilen_dile_gore_string_ver(333);
+            label58.Text = lp.secilen_dile_gore_string_ver(335);
+            checkBox5.Text = lp.secilen_dile_gore_string_ver(339);
+            checkBox6.Text = lp.secilen_dile_gore_string_ver(465);
+            label61.Text = lp.secilen_dile_gore_string_ver(362);
+            button9.Text = lp.secilen_dile_gore_string_ver(364);
+            label62.Text = lp.secilen_dile_gore_string_ver(363);
+            button10.Text = lp.secilen_dile_gore_string_ver(367);
+            button1.Text = lp.secilen_dile_gore_string_ver(86);
+            button2.Text = lp.secilen_dile_gore_string_ver(87);
+            button3.Text = lp.secilen_dile_gore_string_ver(88);
+            button4.Text = lp.secilen_dile_gore_string_ver(89);
+
+            comboBox2.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(115), lp.secilen_dile_gore_string_ver(116) });
+            comboBox1.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(112), lp.secilen_dile_gore_string_ver(113) });
+            comboBox17.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(387), lp.secilen_dile_gore_string_ver(388), lp.secilen_dile_gore_string_ver(389) });
+            comboBox11.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(334), "1", "2", "3" });
+            comboBox6.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(334), lp.secilen_dile_gore_string_ver(387) });
+            comboBox9.Items.AddRange(new object[] { lp.secilen_dile_gore_string_ver(336), lp.secilen_dile_gore_string_ver(337), lp.secilen_dile_gore_string_ver(338) });
+            comboBox8.Items.Add(lp.secilen_dile_gore_string_ver(334));
+            for (int i = 80; i <= 120; i++)
+            {
+                comboBox8.Items.Add(i.ToString());
+            }
+            for (int i = 1; i <= 8; i++)
+            {
+                comboBox4.Items.Add(i.ToString());
+                comboBox3.Items.Add(i.ToString());
+            }
+            for (int i = 1; i <= 20; i++)
+            {
+                comboBox7.Items.Add((i * 100).ToString());
+            }
+            for (int i = 21; i <= 80; i++)
+            {
+                comboBox5.Items.Add((i * 100).ToString());
+            }
+            for (int i = 1; i <= 21; i++)
+            {
+                comboBox10.Items.Add(i.ToString());
+            }
+        }
+
+        // form göründükten sonra bir kez çalışır: EKU'den versiyonu ve ayarları okur
+        private void Timer_iletisim_Tick(object sender, EventArgs e)
+        {
+            Timer_iletisim.Enabled = false;
+            versiyon_num = EKUden_versiyon_numarasini_al();
+            degiskenlere_fabrika_degerlerini_yukle();
+            if ((EKUden_ayarlari_al() == false) || ((versiyon_num > 80) && (Ekuden_V8_ekstar_ayarlari_al() == false)))
+            {
+                degiskenlere_fabrika_degerlerini_yukle();
+                MessageBox.Show(lp.secilen_dile_gore_string_ver(126), lp.secilen_dile_gore_string_ver(125), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            degiskenlerdeki_degerleri_ekrandaki_controllere_yukle();
+            ekrandaki_kontrolleri_ver_numa_gore_duzelne();
+        }
+
+        #endregion
+
         
         #region//Ecuden aktarım komutları
 
@@ -171,6 +301,201 @@ namespace ECU_INTERFACE.Forms
                 return false;
             }
             return false;
+        }
+
+        // versiyon numarasını EKU'den alır; alamazsa 0 verir
+        private byte EKUden_versiyon_numarasini_al()
+        {
+            byte x = 0;
+            byte versiyon = 0;
+            try
+            {
+                if (veri_iletisim.port_ac() == true)
+                {
+                    veri_iletisim.veri_Gonder(42);
+                    veri_iletisim.veri_Gonder(86); // versiyon okuma komutu
+                    veri_iletisim.veri_Al(ref versiyon);
+                    veri_iletisim.veri_Al(ref x);
+                    if (x == 0x41)
+                    {
+                        return versiyon;
+                    }
+                }
+            }
+            catch
+            {
+                veri_iletisim.port_kapat();
+            }
+            return 0;
+        }
+
+        #endregion
+
+        #region//Ekuye aktarım komutları
+
+        // komutu bayt bayt gönderir, EKU 0x41 ile cevap verirse true verir
+        private bool EKUye_komut_gonder(params byte[] komut)
+        {
+            byte x = 0;
+            try
+            {
+                if (veri_iletisim.port_ac() == true)
+                {
+                    foreach (byte veri in komut)
+                    {
+                        veri_iletisim.veri_Gonder(veri);
+                    }
+                    veri_iletisim.veri_Al(ref x);
+                    if (x == 0x41)
+                    {
+                        return true;
+                    }
+                    return false;
+                }
+            }
+            catch
+            {
+                veri_iletisim.port_kapat();
+                return false;
+            }
+            return false;
+        }
+
+        // ayar baytını EKU'deki sırasına (42 65 cevabındaki yerine) yazar
+        private bool EKUye_ayar_yaz(int sira, int deger)
+        {
+            return EKUye_komut_gonder(42, 87, (byte)sira, (byte)deger);
+        }
+
+        private bool seviye_sensor_tipini_AEB150_olarak_yaz()
+        {
+            return EKUye_komut_gonder(42, 83, 1);
+        }
+
+        private bool seviye_sensor_tipini_90R_olarak_yaz()
+        {
+            return EKUye_komut_gonder(42, 83, 3);
+        }
+
+        private bool Gaza_gecme_sicakligini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(0, Lpgye_gecme_sicakligi);
+        }
+
+        private bool Gaza_gecme_Beklemesini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(1, Lpgye_gecme_gecikmesi);
+        }
+
+        private bool Beklenen_enjeksiyon_suresini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(2, Beklenen_enjeksiyon_suresi * 2);
+        }
+
+        private bool Minumum_enjeksiyon_suresini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(3, Minumum_enjeksiyon_suresi * 2);
+        }
+
+        private bool Silindirler_arasi_bekleme_suresini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(4, Silindirler_arasi_beklem_suresi);
+        }
+
+        private bool direkt_gazda_calisma_izini_Ve_Sicak_motor_direkt_gazda_calissin_zinini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(5, Convert.ToByte(Direkt_LPGde_Calisabilsin))
+                && EKUye_ayar_yaz(20, Convert.ToByte(sicak_motor_direkt_gazda_calissin_mi));
+        }
+
+        private bool gecislerde_buzercalsin_izini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(6, Convert.ToByte(gaza_gecislerde_buzzer_aktif));
+        }
+
+        private bool minumum_gaz_basincini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(7, Minumum_LPG_basinci * 10);
+        }
+
+        private bool Basinc_olcum_suresini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(8, LPG_basinc_olcum_suresi);
+        }
+
+        private bool Maksimum_gaz_basincini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(9, Maksimum_LPG_basinci);
+        }
+
+        private bool Benzine_donme_sicakligini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(10, Benzine_donme_sicakligi);
+        }
+
+        private bool Yakit_turunu_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(11, yakit_turu);
+        }
+
+        private bool Normal_Gaz_Basincini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(12, normal_gaz_basinci_degeri);
+        }
+
+        private bool Map_sensoru_varmi_tipi_ayarini_EKUye_yaz()
+        {
+            return EKUye_ayar_yaz(13, map_sensoru_varmi_tipi);
+        }
+
+        private bool Arac_turu_ile_ilgili_herseyi_TURBO_Standart_Ekuye_yaz()
+        {
+            return EKUye_ayar_yaz(21, Convert.ToByte(comboBox2.SelectedIndex == 1));
+        }
+
+        private bool Ekuye_devirle_ilgili_herseyi_yaz()
+        {
+            return EKUye_ayar_yaz(14, Convert.ToByte(checkBox2.Checked))
+                && EKUye_ayar_yaz(15, comboBox3.SelectedIndex + 1)
+                && EKUye_ayar_yaz(16, comboBox4.SelectedIndex + 1)
+                && EKUye_ayar_yaz(17, comboBox7.SelectedIndex + 1)
+                && EKUye_ayar_yaz(18, comboBox5.SelectedIndex + 21)
+                && EKUye_ayar_yaz(19, Convert.ToByte(checkBox4.Checked))
+                && EKUye_ayar_yaz(22, (int)numericUpDown12.Value);
+        }
+
+        private bool Ekuye_V8_ekstra_ayarlari_yaz_verisyon_uygunsa()
+        {
+            if (versiyon_num > 80)
+            {
+                return EKUye_komut_gonder(42, 40, 87, makismum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma,
+                    motor_sicaklik_uyarisi, oksijen_sensoru, kritik_sicaklik_benzine_don, anahtar_davranisi,
+                    (byte)comboBox10.SelectedIndex, enjektor_tipi_degeri, sicak_motor_direkt_gaz);
+            }
+            return true;
+        }
+
+        private void Eku_yazici_timer_Tick(object sender, EventArgs e)
+        {
+            Ekuye_ayarlari_yaz();
+            islem_cubugu_degeri++;
+            progress_bar_1.progressBar1.Value = islem_cubugu_degeri;
+            if (islem_cubugu_degeri >= 100)
+            {
+                Eku_yazici_timer.Enabled = false;
+                progress_bar_1.Close();
+                if (hata_olustumu == true)
+                {
+                    MessageBox.Show(lp.secilen_dile_gore_string_ver(131), lp.secilen_dile_gore_string_ver(121), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else
+                {
+                    MessageBox.Show(lp.secilen_dile_gore_string_ver(130), lp.secilen_dile_gore_string_ver(129), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                islem_cubugu_degeri = 0;
+                hata_olustumu = false;
+                sonuc = false;
+            }
         }
 
         #endregion
