@@ -686,12 +686,14 @@ namespace ECU_INTERFACE.Forms
             this.button3.Location = new System.Drawing.Point(690, 395);
             this.button3.Size = new System.Drawing.Size(165, 32);
             this.button3.Name = "button3";
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // button4
             // 
             this.button4.Location = new System.Drawing.Point(865, 395);
             this.button4.Size = new System.Drawing.Size(165, 32);
             this.button4.Name = "button4";
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // Timer_iletisim
             // 
@@ -702,6 +704,7 @@ namespace ECU_INTERFACE.Forms
             // Eku_yazici_timer
             // 
             this.Eku_yazici_timer.Interval = 50;
+            this.Eku_yazici_timer.Tick += new System.EventHandler(this.Eku_yazici_timer_Tick);
             // 
             // Ayarlar
             // 

@@ -138,6 +138,16 @@ namespace ECU_INTERFACE.Forms
             ekrandaki_kontrolleri_ver_numa_gore_duzelne();
         }
 
+        private void button4_Click(object sender, EventArgs e)
+        {
+            Ayarlari_ekuye_yazma_prosedurunu_baslat();
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            Fabirka_ayarlarına_dön();
+        }
+
         #endregion
 
         

@@ -14,7 +14,7 @@ namespace ECU_INTERFACE.Tests
         [InlineData(80, false)]
         public void Acilista_EKUnun_ayarlari_okumanin_olcegiyle_gorunur(int versiyon, bool ekstra_ayarlar)
         {
-            using (var e = new Ekran(versiyon))
+            using (var e = new Ekran(Ekran.standin + versiyon))
             {
                 Assert.Empty(e.mesajlar);
                 Assert.Equal(40m, e.Alan<NumericUpDown>("numericUpDown1").Value);
@@ -32,7 +32,7 @@ namespace ECU_INTERFACE.Tests
         [Fact]
         public void EKU_yoksa_fabrika_degerleri_ve_uyari_gorunur()
         {
-            using (var e = new Ekran(ecu_var: false))
+            using (var e = new Ekran(null))
             {
                 var lp = new Language_pack();
                 Assert.Equal(new[] { lp.secilen_dile_gore_string_ver(125) + "|" + lp.secilen_dile_gore_string_ver(126) }, e.mesajlar);

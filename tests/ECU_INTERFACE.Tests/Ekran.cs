@@ -22,32 +22,42 @@ namespace ECU_INTERFACE.Tests
         const BindingFlags gizli = BindingFlags.NonPublic | BindingFlags.Instance;
         public static readonly string kok = Kok();
         public readonly string port = Path.Combine(Path.GetTempPath(), "ecu_test_" + Guid.NewGuid().ToString("N"));
-        public readonly Ayarlar form;
+        public Ayarlar form;
         public readonly List<string> ecu_satirlari = new List<string>();  // commands the stand-in served
         public readonly List<string> mesajlar = new List<string>();       // "caption|text" of each message box
         public readonly Queue<DialogResult> cevaplar = new Queue<DialogResult>();  // answers, OK when empty
         public string dosya;  // the path typed into the next file dialog
-        public Process ecu;
+        Process ecu_sureci;
         readonly System.Windows.Forms.Timer izleyici = new System.Windows.Forms.Timer { Interval = 50 };
 
-        public Ekran(int versiyon = 90, bool ecu_var = true)
+        public const string standin = "stubs/ecu_standin.py {port} ";
+
+        /// <param name="ecu">the python program and its arguments that stand for the ECU ({port} is the port), null for none</param>
+        public Ekran(string ecu = standin + "90")
         {
-            if (ecu_var)
+            if (ecu != null)
             {
-                ecu = Baslat(Path.Combine(kok, "stubs", "ecu_standin.py") + " " + port + " " + versiyon);
+                ecu_sureci = Baslat(ecu.Replace("{port}", port));
                 Assert_bekle(() => File.Exists(port));
             }
             veri_iletisim.port_adi = port;
             izleyici.Tick += Izle;
             izleyici.Start();
+            Yeniden_ac();
+        }
+
+        // opens the screen as the program starts it, and waits until it has read the ECU
+        public void Yeniden_ac()
+        {
+            form?.Dispose();
             form = new Ayarlar();
             form.Show();
             Assert_bekle(() => Alan<System.Windows.Forms.Timer>("Timer_iletisim").Enabled == false);
         }
 
-        public Process Baslat(string arguman)
+        Process Baslat(string arguman)
         {
-            var p = new Process { StartInfo = new ProcessStartInfo("python3", "-u " + arguman) { UseShellExecute = false, RedirectStandardOutput = true } };
+            var p = new Process { StartInfo = new ProcessStartInfo("python3", "-u " + arguman) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = kok } };
             p.OutputDataReceived += (s, e) => { if (e.Data != null) lock (ecu_satirlari) ecu_satirlari.Add(e.Data); };
             p.Start();
             p.BeginOutputReadLine();
@@ -113,7 +123,7 @@ namespace ECU_INTERFACE.Tests
             izleyici.Dispose();
             form.Dispose();
             veri_iletisim.port_kapat();
-            if (ecu != null && !ecu.HasExited) ecu.Kill();
+            if (ecu_sureci != null && !ecu_sureci.HasExited) ecu_sureci.Kill();
             File.Delete(port);
         }
     }
