@@ -321,6 +321,7 @@ namespace ECU_INTERFACE.Forms
             this.radioButton5.AutoSize = true;
             this.radioButton5.Text = "LPG";
             this.radioButton5.Name = "radioButton5";
+            this.radioButton5.Click += new System.EventHandler(this.radioButton5_Click);
             // 
             // radioButton6
             // 
@@ -328,6 +329,7 @@ namespace ECU_INTERFACE.Forms
             this.radioButton6.AutoSize = true;
             this.radioButton6.Text = "CNG";
             this.radioButton6.Name = "radioButton6";
+            this.radioButton6.Click += new System.EventHandler(this.radioButton6_Click);
             // 
             // groupBox3
             // 
@@ -502,6 +504,7 @@ namespace ECU_INTERFACE.Forms
             this.button5.Size = new System.Drawing.Size(95, 25);
             this.button5.Text = "Programla";
             this.button5.Name = "button5";
+            this.button5.Click += new System.EventHandler(this.button5_Click);
             // 
             // panel20
             // 
@@ -674,12 +677,14 @@ namespace ECU_INTERFACE.Forms
             this.button1.Location = new System.Drawing.Point(690, 355);
             this.button1.Size = new System.Drawing.Size(165, 32);
             this.button1.Name = "button1";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // button2
             // 
             this.button2.Location = new System.Drawing.Point(865, 355);
             this.button2.Size = new System.Drawing.Size(165, 32);
             this.button2.Name = "button2";
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // button3
             // 

@@ -148,6 +148,34 @@ namespace ECU_INTERFACE.Forms
             Fabirka_ayarlarına_dön();
         }
 
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Ayarlari_Dosyaya_kaydet();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (kayittan_dosya_al_ve_Degiskenlere_yerlestir() == true)
+            {
+                degiskenlerdeki_degerleri_ekrandaki_controllere_yukle();
+            }
+        }
+
+        private void radioButton5_Click(object sender, EventArgs e)
+        {
+            ekrandaki_controlleri_cng_lpg_ye_gore_ayarla(true);
+        }
+
+        private void radioButton6_Click(object sender, EventArgs e)
+        {
+            ekrandaki_controlleri_cng_lpg_ye_gore_ayarla(false);
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            EKU_yu_programla();
+        }
+
         #endregion
 
         
@@ -783,7 +811,7 @@ namespace ECU_INTERFACE.Forms
                     normal_gaz_basinci_degeri = dosya[0x247];
                     Direkt_LPGde_Calisabilsin = Convert.ToBoolean(dosya[0x1e6]);
                     gaza_gecislerde_buzzer_aktif = Convert.ToBoolean(dosya[0x376]);
-                    yakit_turu = dosya[0x259];
+                    yakit_turu = (byte)(dosya[0x259] == 0 ? 2 : 1); // dosyada LPG 1, CNG 0 olarak durur
                     aracin_motor_turu = Convert.ToBoolean(dosya[0x25c]);
                     sicak_motor_direkt_gazda_calissin_mi = Convert.ToBoolean(dosya[0x261]);
                     map_sensoru_varmi_tipi = dosya[0x269];
