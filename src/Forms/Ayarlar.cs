@@ -742,7 +742,7 @@ namespace ECU_INTERFACE.Forms
             dosya[0x247] = (byte)normal_gaz_basinci_degeri;
             dosya[0x1E6] = Convert.ToByte(Direkt_LPGde_Calisabilsin);
             dosya[0x376] = Convert.ToByte(gaza_gecislerde_buzzer_aktif);
-            dosya[0x259] = Convert.ToByte(radioButton5.Checked);
+            dosya[0x259] = yakit_turu;
             dosya[0x25C] = Convert.ToByte(comboBox2.SelectedIndex);
             dosya[0x261] = Convert.ToByte(checkBox7.Checked);
             dosya[0x269] = Convert.ToByte(comboBox1.SelectedIndex);
@@ -811,7 +811,7 @@ namespace ECU_INTERFACE.Forms
                     normal_gaz_basinci_degeri = dosya[0x247];
                     Direkt_LPGde_Calisabilsin = Convert.ToBoolean(dosya[0x1e6]);
                     gaza_gecislerde_buzzer_aktif = Convert.ToBoolean(dosya[0x376]);
-                    yakit_turu = (byte)(dosya[0x259] == 0 ? 2 : 1); // dosyada LPG 1, CNG 0 olarak durur
+                    yakit_turu = (byte)(dosya[0x259] == 0 ? 2 : dosya[0x259]); // eski dosyalarda CNG 0 olarak durur
                     aracin_motor_turu = Convert.ToBoolean(dosya[0x25c]);
                     sicak_motor_direkt_gazda_calissin_mi = Convert.ToBoolean(dosya[0x261]);
                     map_sensoru_varmi_tipi = dosya[0x269];

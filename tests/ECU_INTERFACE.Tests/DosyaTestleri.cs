@@ -26,7 +26,7 @@ namespace ECU_INTERFACE.Tests
                 e.Tikla("button1");
                 byte[] dosya = File.ReadAllBytes(e.dosya);
                 Assert.Equal(1024, dosya.Length);
-                Assert.Equal(new byte[] { 55, 35, 22, 7, 15, 0, 1, 5, 2 },
+                Assert.Equal(new byte[] { 55, 35, 22, 7, 15, 2, 1, 5, 2 },
                     new[] { dosya[0x6F], dosya[0x36D], dosya[0xB0], dosya[0x114], dosya[0x247], dosya[0x259], dosya[0x25C], dosya[0x26F], dosya[0x171] });
 
                 e.Tikla("radioButton5");
