@@ -445,9 +445,7 @@ namespace ECU_INTERFACE.classes
                 STRINGS[378] = "3. Adım";
                 STRINGS[379] = "Benzine Geç";
                 STRINGS[380] = "Gaza Geç";
-                // Slot 381 is not assigned in this block, while the English block sets it. With
-                // Turkish selected it keeps its previous content, which is null if Turkish was the
-                // first language loaded.
+                STRINGS[381] = "Hesapla";
                 STRINGS[382] = "Offseti Ayarla EKÜ'ye Yükle";
                 STRINGS[383] = "Çıkış";
                 STRINGS[384] = "EKÜ'ye Yükle";

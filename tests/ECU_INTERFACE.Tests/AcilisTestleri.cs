@@ -47,6 +47,7 @@ namespace ECU_INTERFACE.Tests
         public void Ekran_yazilari_kayitli_dilde_ve_hepsi_dolu_gelir()
         {
             var lp = new Language_pack();
+            int[] ingilizce_dolu = null;
             try
             {
                 foreach (var (dil, baslik) in new[] { (2, "Settings"), (0, "Ayarlar"), (7, "Ayarlar"), (-1, "Ayarlar") })
@@ -59,6 +60,10 @@ namespace ECU_INTERFACE.Tests
                         Assert.Equal(lp.secilen_dile_gore_string_ver(112), Ekran.Alan<ComboBox>(form, "comboBox1").Items[0]);
                         Assert.DoesNotContain(Kontroller(form), k => string.IsNullOrWhiteSpace(k.Text));
                     }
+                    // every language fills the same text numbers, read by a pack that held no other language
+                    int[] dolu = Enumerable.Range(0, 500).Where(n => new Language_pack().secilen_dile_gore_string_ver(n) != null).ToArray();
+                    if (dil == 2) ingilizce_dolu = dolu;
+                    else Assert.Equal(ingilizce_dolu, dolu);
                 }
             }
             finally
