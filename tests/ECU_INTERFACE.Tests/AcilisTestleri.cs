@@ -61,7 +61,8 @@ namespace ECU_INTERFACE.Tests
                         Assert.DoesNotContain(Kontroller(form), k => string.IsNullOrWhiteSpace(k.Text));
                     }
                     // every language fills the same text numbers, read by a pack that held no other language
-                    int[] dolu = Enumerable.Range(0, 500).Where(n => new Language_pack().secilen_dile_gore_string_ver(n) != null).ToArray();
+                    var yeni = new Language_pack();
+                    int[] dolu = Enumerable.Range(0, 500).Where(n => yeni.secilen_dile_gore_string_ver(n) != null).ToArray();
                     if (dil == 2) ingilizce_dolu = dolu;
                     else Assert.Equal(ingilizce_dolu, dolu);
                 }
