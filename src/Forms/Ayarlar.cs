@@ -21,15 +21,15 @@ namespace ECU_INTERFACE.Forms
         private bool hata_olustumu = false;
 
         // EKU'nun ayarları
-        private int Lpgye_gecme_sicakligi, Lpgye_gecme_gecikmesi, Beklenen_enjeksiyon_suresi, Minumum_enjeksiyon_suresi;
-        private int Silindirler_arasi_beklem_suresi, Minumum_LPG_basinci, Maksimum_LPG_basinci, LPG_basinc_olcum_suresi;
+        private int Lpgye_gecme_sicakligi, Lpgye_gecme_gecikmesi, Beklenen_enjeksiyon_suresi, Minimum_enjeksiyon_suresi;
+        private int Silindirler_arasi_bekleme_suresi, Minimum_LPG_basinci, Maksimum_LPG_basinci, LPG_basinc_olcum_suresi;
         private int Benzine_donme_sicakligi, normal_gaz_basinci_degeri;
         private bool Direkt_LPGde_Calisabilsin, gaza_gecislerde_buzzer_aktif, devir_ucu_kullanilacak_mi;
-        private bool anlik_gaz_benzin_geci_gizle_Devir, sicak_motor_direkt_gazda_calissin_mi, aracin_motor_turu;
+        private bool anlik_gaz_benzin_gecisi_gizle_Devir, sicak_motor_direkt_gazda_calissin_mi, aracin_motor_turu;
         private byte yakit_turu, samandira_sensor_tipi, map_sensoru_varmi_tipi, bobin_sayisi, silindir_sayisi;
         private byte min_devir, max_devir, yuksek_devir_benzine_donme_enj_suresi;
         // versiyonu 80'den büyük EKU'lerin ekstra (enjektör) ayarları
-        private byte makismum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma, motor_sicaklik_uyarisi;
+        private byte maksimum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma, motor_sicaklik_uyarisi;
         private byte oksijen_sensoru, kritik_sicaklik_benzine_don, anahtar_davranisi, enjektor_tipi, enjektor_tipi_degeri;
         private byte sicak_motor_direkt_gaz;
 
@@ -129,13 +129,13 @@ namespace ECU_INTERFACE.Forms
             Timer_iletisim.Enabled = false;
             versiyon_num = EKUden_versiyon_numarasini_al();
             degiskenlere_fabrika_degerlerini_yukle();
-            if ((EKUden_ayarlari_al() == false) || ((versiyon_num > 80) && (Ekuden_V8_ekstar_ayarlari_al() == false)))
+            if ((EKUden_ayarlari_al() == false) || ((versiyon_num > 80) && (Ekuden_V8_ekstra_ayarlari_al() == false)))
             {
                 degiskenlere_fabrika_degerlerini_yukle();
                 MessageBox.Show(lp.secilen_dile_gore_string_ver(126), lp.secilen_dile_gore_string_ver(125), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             degiskenlerdeki_degerleri_ekrandaki_controllere_yukle();
-            ekrandaki_kontrolleri_ver_numa_gore_duzelne();
+            ekrandaki_kontrolleri_ver_numa_gore_duzenle();
         }
 
         private void button4_Click(object sender, EventArgs e)
@@ -145,7 +145,7 @@ namespace ECU_INTERFACE.Forms
 
         private void button3_Click(object sender, EventArgs e)
         {
-            Fabirka_ayarlarına_dön();
+            Fabrika_ayarlarına_dön();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -198,15 +198,15 @@ namespace ECU_INTERFACE.Forms
                     veri_iletisim.veri_Al(ref x);
                     Beklenen_enjeksiyon_suresi = (byte )(x / 2); // buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
                     veri_iletisim.veri_Al(ref x);
-                    Minumum_enjeksiyon_suresi = (byte)(x / 2);// buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
+                    Minimum_enjeksiyon_suresi = (byte)(x / 2);// buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
                     veri_iletisim.veri_Al(ref x);
-                    Silindirler_arasi_beklem_suresi = x;
+                    Silindirler_arasi_bekleme_suresi = x;
                     veri_iletisim.veri_Al(ref x);
                     Direkt_LPGde_Calisabilsin = Convert.ToBoolean(x);
                     veri_iletisim.veri_Al(ref x);
                     gaza_gecislerde_buzzer_aktif = Convert.ToBoolean(x);
                     veri_iletisim.veri_Al(ref x);
-                    Minumum_LPG_basinci = (byte)(x / 10);
+                    Minimum_LPG_basinci = (byte)(x / 10);
                     veri_iletisim.veri_Al(ref x);
                     LPG_basinc_olcum_suresi = x;
                     veri_iletisim.veri_Al(ref x);
@@ -230,7 +230,7 @@ namespace ECU_INTERFACE.Forms
                     veri_iletisim.veri_Al(ref x);
                     max_devir = x;
                     veri_iletisim.veri_Al(ref x);
-                    anlik_gaz_benzin_geci_gizle_Devir = Convert.ToBoolean(x);
+                    anlik_gaz_benzin_gecisi_gizle_Devir = Convert.ToBoolean(x);
                     veri_iletisim.veri_Al(ref x);
                     sicak_motor_direkt_gazda_calissin_mi = Convert.ToBoolean(x);
                     veri_iletisim.veri_Al(ref x);
@@ -253,7 +253,7 @@ namespace ECU_INTERFACE.Forms
             return false;
         }
 
-        private bool Ekuden_V8_ekstar_ayarlari_al()
+        private bool Ekuden_V8_ekstra_ayarlari_al()
         {
             byte x = 0;
             try
@@ -264,7 +264,7 @@ namespace ECU_INTERFACE.Forms
                     veri_iletisim.veri_Gonder(40); // Ayarları okuma kondu 
                     veri_iletisim.veri_Gonder(100);
                     veri_iletisim.veri_Al(ref x);
-                    makismum_enjeksiyon_suresi = x;
+                    maksimum_enjeksiyon_suresi = x;
                     veri_iletisim.veri_Al(ref x);
                     enjeksiyon_filitre_degeri = x;
                     veri_iletisim.veri_Al(ref x);
@@ -315,7 +315,7 @@ namespace ECU_INTERFACE.Forms
 #endif
         }
 
-        private bool Ecu_versiyonu_uygunsa_enj_kalibrasyon_ce_siralama_resetle()
+        private bool Ecu_versiyonu_uygunsa_enj_kalibrasyon_ve_siralama_resetle()
         {
             byte x = 0;
             try
@@ -430,17 +430,17 @@ namespace ECU_INTERFACE.Forms
             return EKUye_ayar_yaz(2, Beklenen_enjeksiyon_suresi * 2);
         }
 
-        private bool Minumum_enjeksiyon_suresini_EKUye_yaz()
+        private bool Minimum_enjeksiyon_suresini_EKUye_yaz()
         {
-            return EKUye_ayar_yaz(3, Minumum_enjeksiyon_suresi * 2);
+            return EKUye_ayar_yaz(3, Minimum_enjeksiyon_suresi * 2);
         }
 
         private bool Silindirler_arasi_bekleme_suresini_EKUye_yaz()
         {
-            return EKUye_ayar_yaz(4, Silindirler_arasi_beklem_suresi);
+            return EKUye_ayar_yaz(4, Silindirler_arasi_bekleme_suresi);
         }
 
-        private bool direkt_gazda_calisma_izini_Ve_Sicak_motor_direkt_gazda_calissin_zinini_EKUye_yaz()
+        private bool direkt_gazda_calisma_izini_Ve_Sicak_motor_direkt_gazda_calissin_izini_EKUye_yaz()
         {
             return EKUye_ayar_yaz(5, Convert.ToByte(Direkt_LPGde_Calisabilsin))
                 && EKUye_ayar_yaz(20, Convert.ToByte(sicak_motor_direkt_gazda_calissin_mi));
@@ -451,9 +451,9 @@ namespace ECU_INTERFACE.Forms
             return EKUye_ayar_yaz(6, Convert.ToByte(gaza_gecislerde_buzzer_aktif));
         }
 
-        private bool minumum_gaz_basincini_EKUye_yaz()
+        private bool minimum_gaz_basincini_EKUye_yaz()
         {
-            return EKUye_ayar_yaz(7, Minumum_LPG_basinci * 10);
+            return EKUye_ayar_yaz(7, Minimum_LPG_basinci * 10);
         }
 
         private bool Basinc_olcum_suresini_EKUye_yaz()
@@ -502,11 +502,11 @@ namespace ECU_INTERFACE.Forms
                 && EKUye_ayar_yaz(22, (int)numericUpDown12.Value);
         }
 
-        private bool Ekuye_V8_ekstra_ayarlari_yaz_verisyon_uygunsa()
+        private bool Ekuye_V8_ekstra_ayarlari_yaz_versiyon_uygunsa()
         {
             if (versiyon_num > 80)
             {
-                return EKUye_komut_gonder(42, 40, 87, makismum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma,
+                return EKUye_komut_gonder(42, 40, 87, maksimum_enjeksiyon_suresi, enjeksiyon_filitre_degeri, enjektor_on_isitma,
                     motor_sicaklik_uyarisi, oksijen_sensoru, kritik_sicaklik_benzine_don, anahtar_davranisi,
                     (byte)comboBox10.SelectedIndex, enjektor_tipi_degeri, sicak_motor_direkt_gaz);
             }
@@ -546,24 +546,24 @@ namespace ECU_INTERFACE.Forms
             if (lpg_mi == true)
             {
                 Maksimum_LPG_basinci = 16;
-                Minumum_LPG_basinci = 5;
+                Minimum_LPG_basinci = 5;
                 normal_gaz_basinci_degeri = 10;
                 yakit_turu = 0x01;
             }
             if (lpg_mi == false)
             {
                 Maksimum_LPG_basinci = 20;
-                Minumum_LPG_basinci = 7;
+                Minimum_LPG_basinci = 7;
                 normal_gaz_basinci_degeri = 15;
                 yakit_turu = 0x02;
             }
             numericUpDown9.Value = (decimal.Divide((decimal)Maksimum_LPG_basinci, 10));
-            numericUpDown6.Value = (decimal.Divide((decimal)Minumum_LPG_basinci, 10));
+            numericUpDown6.Value = (decimal.Divide((decimal)Minimum_LPG_basinci, 10));
             numericUpDown4.Value = (decimal.Divide((decimal)normal_gaz_basinci_degeri, 10));
         }
 
 
-        private void ekrandaki_kontrolleri_ver_numa_gore_duzelne()
+        private void ekrandaki_kontrolleri_ver_numa_gore_duzenle()
         {
             if(versiyon_num >80)
             {
@@ -638,7 +638,7 @@ namespace ECU_INTERFACE.Forms
                sicak_motor_direkt_gaz = 0;
            }
             //0x02
-            makismum_enjeksiyon_suresi = (byte)(numericUpDown11.Value );
+            maksimum_enjeksiyon_suresi = (byte)(numericUpDown11.Value );
             //0x04
             enjeksiyon_filitre_degeri = (byte)comboBox11.SelectedIndex;
             //0x06
@@ -661,12 +661,12 @@ namespace ECU_INTERFACE.Forms
             Lpgye_gecme_sicakligi = (int)numericUpDown1.Value;//0x1B 
             Lpgye_gecme_gecikmesi = (int)numericUpDown3.Value;// 0x1C 
             Beklenen_enjeksiyon_suresi = (int)(numericUpDown2.Value * 10);// 0x1D
-            Minumum_enjeksiyon_suresi = (int)(numericUpDown10.Value * 10);// 0x21 
-            Minumum_LPG_basinci = (int)(numericUpDown6.Value * 10);// 0x0B
+            Minimum_enjeksiyon_suresi = (int)(numericUpDown10.Value * 10);// 0x21 
+            Minimum_LPG_basinci = (int)(numericUpDown6.Value * 10);// 0x0B
             Maksimum_LPG_basinci = (int)(numericUpDown9.Value * 10);// 0x0A 
             LPG_basinc_olcum_suresi = (int)(numericUpDown7.Value  * 10 );// 0x0D 
             Benzine_donme_sicakligi = (int)numericUpDown8.Value;// 0x1F
-            Silindirler_arasi_beklem_suresi = (int)(numericUpDown5.Value*10);// 0x1A 
+            Silindirler_arasi_bekleme_suresi = (int)(numericUpDown5.Value*10);// 0x1A 
             Direkt_LPGde_Calisabilsin = checkBox3.Checked;// 0x1E
             sicak_motor_direkt_gazda_calissin_mi = checkBox7.Checked;
 
@@ -720,7 +720,7 @@ namespace ECU_INTERFACE.Forms
         #endregion
 #region//binary dosyaları kaydet
 
-        private byte[] kaydedilecek_dosyayai_hazirla()
+        private byte[] kaydedilecek_dosyayi_hazirla()
         {
             byte[] dosya = new byte[1024];
             Random rastgele_veri = new Random();
@@ -732,12 +732,12 @@ namespace ECU_INTERFACE.Forms
             dosya[0x6F] = (byte)Lpgye_gecme_sicakligi;
             dosya[0xEB] = (byte)Lpgye_gecme_gecikmesi;
             dosya[0x36D] = (byte)Beklenen_enjeksiyon_suresi;
-            dosya[0xA5] = (byte)Minumum_enjeksiyon_suresi;
+            dosya[0xA5] = (byte)Minimum_enjeksiyon_suresi;
             dosya[0xB0] = (byte)Maksimum_LPG_basinci;
-            dosya[0x114] = (byte)Minumum_LPG_basinci;
+            dosya[0x114] = (byte)Minimum_LPG_basinci;
             dosya[0x361] = (byte)LPG_basinc_olcum_suresi;
             dosya[0x304] = (byte)Benzine_donme_sicakligi;
-            dosya[0x3C3] = (byte)Silindirler_arasi_beklem_suresi;
+            dosya[0x3C3] = (byte)Silindirler_arasi_bekleme_suresi;
             dosya[0x171] = (byte)samandira_sensor_tipi;
             dosya[0x247] = (byte)normal_gaz_basinci_degeri;
             dosya[0x1E6] = Convert.ToByte(Direkt_LPGde_Calisabilsin);
@@ -763,7 +763,7 @@ namespace ECU_INTERFACE.Forms
         private void Ayarlari_Dosyaya_kaydet()
         {
             byte[] dosya = new byte[0x400];
-            dosya = kaydedilecek_dosyayai_hazirla();
+            dosya = kaydedilecek_dosyayi_hazirla();
             SaveFileDialog dosya_kaydetme = new SaveFileDialog();
             dosya_kaydetme.Filter = lp.secilen_dile_gore_string_ver(118) + "(*.ssA)|*.ssA|" + "All files (*.*)|*.*" ;
            
@@ -801,12 +801,12 @@ namespace ECU_INTERFACE.Forms
                     Lpgye_gecme_sicakligi = dosya[0x6F];
                     Lpgye_gecme_gecikmesi = dosya[0xEB];
                     Beklenen_enjeksiyon_suresi = dosya[0x36D];
-                    Minumum_enjeksiyon_suresi = dosya[0xA5];
+                    Minimum_enjeksiyon_suresi = dosya[0xA5];
                     Maksimum_LPG_basinci = dosya[0xB0];
-                    Minumum_LPG_basinci = dosya[0x114];
+                    Minimum_LPG_basinci = dosya[0x114];
                     LPG_basinc_olcum_suresi = dosya[0x361];
                     Benzine_donme_sicakligi = dosya[0x304];
-                    Silindirler_arasi_beklem_suresi = dosya[0x3c3];
+                    Silindirler_arasi_bekleme_suresi = dosya[0x3c3];
                     samandira_sensor_tipi = dosya[0x171];
                     normal_gaz_basinci_degeri = dosya[0x247];
                     Direkt_LPGde_Calisabilsin = Convert.ToBoolean(dosya[0x1e6]);
@@ -821,7 +821,7 @@ namespace ECU_INTERFACE.Forms
                     min_devir = (byte)(dosya[0x275] + 1);
                     max_devir = (byte)(dosya[0x279] + 21);
                     yuksek_devir_benzine_donme_enj_suresi = dosya[0x288];
-                    anlik_gaz_benzin_geci_gizle_Devir = Convert.ToBoolean(dosya[0x28B]);
+                    anlik_gaz_benzin_gecisi_gizle_Devir = Convert.ToBoolean(dosya[0x28B]);
                     return true;
                 }
                 catch
@@ -853,7 +853,7 @@ namespace ECU_INTERFACE.Forms
                      checkBox6.Checked = false;
                  }
                  //0x02
-                 numericUpDown11.Value = makismum_enjeksiyon_suresi;
+                 numericUpDown11.Value = maksimum_enjeksiyon_suresi;
                 //0x04
                  comboBox11.SelectedIndex = (int )enjeksiyon_filitre_degeri;
                 //0x06
@@ -880,12 +880,12 @@ namespace ECU_INTERFACE.Forms
                  numericUpDown1.Value = Lpgye_gecme_sicakligi;//0x1B 
                  numericUpDown3.Value = Lpgye_gecme_gecikmesi;// 0x1C 
                  numericUpDown2.Value = (decimal.Divide((decimal)Beklenen_enjeksiyon_suresi, (decimal)(10)));// 0x1D
-                 numericUpDown10.Value = (decimal.Divide((decimal)Minumum_enjeksiyon_suresi, (decimal)(10)));// 0x21 
-                 numericUpDown6.Value = (decimal.Divide((decimal)Minumum_LPG_basinci, (decimal)(10)));// 0x0B
+                 numericUpDown10.Value = (decimal.Divide((decimal)Minimum_enjeksiyon_suresi, (decimal)(10)));// 0x21 
+                 numericUpDown6.Value = (decimal.Divide((decimal)Minimum_LPG_basinci, (decimal)(10)));// 0x0B
                  numericUpDown9.Value = (decimal.Divide((decimal)Maksimum_LPG_basinci, (decimal)(10)));// 0x0A 
                  numericUpDown7.Value = (decimal.Divide((decimal)LPG_basinc_olcum_suresi, (decimal)(10)));// 0x0D 
                  numericUpDown8.Value = Benzine_donme_sicakligi;// 0x1F
-                 numericUpDown5.Value = (decimal.Divide((decimal)Silindirler_arasi_beklem_suresi, (decimal)(10)));// 0x1A 
+                 numericUpDown5.Value = (decimal.Divide((decimal)Silindirler_arasi_bekleme_suresi, (decimal)(10)));// 0x1A 
                  checkBox3.Checked = Direkt_LPGde_Calisabilsin;// 0x1E
                  checkBox1.Checked = gaza_gecislerde_buzzer_aktif;// 0x22
                  numericUpDown4.Value = (decimal.Divide((decimal)normal_gaz_basinci_degeri, (decimal)(10)));// 0x25
@@ -932,7 +932,7 @@ namespace ECU_INTERFACE.Forms
                  comboBox4.SelectedIndex = silindir_sayisi-1;
                  comboBox7.SelectedIndex = min_devir-1;
                  comboBox5.SelectedIndex = max_devir-21;
-                 checkBox4.Checked = anlik_gaz_benzin_geci_gizle_Devir;
+                 checkBox4.Checked = anlik_gaz_benzin_gecisi_gizle_Devir;
                  numericUpDown12.Value = yuksek_devir_benzine_donme_enj_suresi;
                  checkBox7.Checked = sicak_motor_direkt_gazda_calissin_mi;
                  
@@ -966,7 +966,7 @@ namespace ECU_INTERFACE.Forms
             enjektor_tipi_degeri = 0x03;
             enjektor_tipi = 0x00;
             sicak_motor_direkt_gaz =0x00;//10
-            makismum_enjeksiyon_suresi = 0x32;//02
+            maksimum_enjeksiyon_suresi = 0x32;//02
             enjeksiyon_filitre_degeri = 0x00;//04
             enjektor_on_isitma = 0x00;//06
             motor_sicaklik_uyarisi = 0x00;//08
@@ -976,12 +976,12 @@ namespace ECU_INTERFACE.Forms
             Lpgye_gecme_sicakligi = 0x23; //0x1B 
             Lpgye_gecme_gecikmesi = 0x03;// 0x1C
             Beklenen_enjeksiyon_suresi = 0x14;//0x1D
-            Minumum_enjeksiyon_suresi = 0x21;// 0x21 
+            Minimum_enjeksiyon_suresi = 0x21;// 0x21 
             Maksimum_LPG_basinci = 0x14;//0x0B
-            Minumum_LPG_basinci = 0x05;// 0x0A 
+            Minimum_LPG_basinci = 0x05;// 0x0A 
             LPG_basinc_olcum_suresi = 0x05; // 0x0D 
             Benzine_donme_sicakligi = 0x0A;// 0x1F
-            Silindirler_arasi_beklem_suresi = 0x05;// 0x1A 
+            Silindirler_arasi_bekleme_suresi = 0x05;// 0x1A 
             Direkt_LPGde_Calisabilsin = true;// 0x1E
             gaza_gecislerde_buzzer_aktif = false;// 0x22
             samandira_sensor_tipi = 0x00;
@@ -999,13 +999,13 @@ namespace ECU_INTERFACE.Forms
             checkBox7.Checked = false;
             sicak_motor_direkt_gazda_calissin_mi = false;
             checkBox4.Checked = true;
-            anlik_gaz_benzin_geci_gizle_Devir =true;
+            anlik_gaz_benzin_gecisi_gizle_Devir =true;
             
             
 
         }
 
-        private void Fabirka_ayarlarına_dön()
+        private void Fabrika_ayarlarına_dön()
         {
             DialogResult cevap;
             cevap = MessageBox.Show(lp.secilen_dile_gore_string_ver(127), lp.secilen_dile_gore_string_ver(128), MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -1013,7 +1013,7 @@ namespace ECU_INTERFACE.Forms
             {
                 Timer_iletisim.Enabled = false;
                 System.Threading.Thread.Sleep(50);
-                Ecu_versiyonu_uygunsa_enj_kalibrasyon_ce_siralama_resetle();
+                Ecu_versiyonu_uygunsa_enj_kalibrasyon_ve_siralama_resetle();
                 System.Threading.Thread.Sleep(25);
                 this.degiskenlere_fabrika_degerlerini_yukle();
                 this.degiskenlerdeki_degerleri_ekrandaki_controllere_yukle();
@@ -1134,7 +1134,7 @@ namespace ECU_INTERFACE.Forms
             }
             if (((islem_cubugu_degeri == 24) || (islem_cubugu_degeri == 26) || (islem_cubugu_degeri == 28)) && (sonuc == false))
             {
-                sonuc = Minumum_enjeksiyon_suresini_EKUye_yaz();
+                sonuc = Minimum_enjeksiyon_suresini_EKUye_yaz();
                 if (sonuc == true)
                 {
                     sonuc = false;
@@ -1160,7 +1160,7 @@ namespace ECU_INTERFACE.Forms
             }
             if (((islem_cubugu_degeri == 36) || (islem_cubugu_degeri == 38) || (islem_cubugu_degeri == 40)) && (sonuc == false))
             {
-                sonuc = direkt_gazda_calisma_izini_Ve_Sicak_motor_direkt_gazda_calissin_zinini_EKUye_yaz();
+                sonuc = direkt_gazda_calisma_izini_Ve_Sicak_motor_direkt_gazda_calissin_izini_EKUye_yaz();
                 if (sonuc == true)
                 {
                     sonuc = false;
@@ -1186,7 +1186,7 @@ namespace ECU_INTERFACE.Forms
             }
             if (((islem_cubugu_degeri == 48) || (islem_cubugu_degeri == 50) || (islem_cubugu_degeri == 52)) && (sonuc == false))
             {
-                sonuc = minumum_gaz_basincini_EKUye_yaz();
+                sonuc = minimum_gaz_basincini_EKUye_yaz();
                 if (sonuc == true)
                 {
                     sonuc = false;
@@ -1303,7 +1303,7 @@ namespace ECU_INTERFACE.Forms
             }
             if (((islem_cubugu_degeri == 98) || (islem_cubugu_degeri == 99)) && (sonuc == false))
             {
-                 sonuc = Ekuye_V8_ekstra_ayarlari_yaz_verisyon_uygunsa();
+                 sonuc = Ekuye_V8_ekstra_ayarlari_yaz_versiyon_uygunsa();
                 if (sonuc == true)
                 {
                     sonuc = false;
