@@ -196,9 +196,9 @@ namespace ECU_INTERFACE.Forms
                     veri_iletisim.veri_Al(ref x);
                     Lpgye_gecme_gecikmesi = x;
                     veri_iletisim.veri_Al(ref x);
-                    Beklenen_enjeksiyon_suresi = (byte )(x / 2); // buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
+                    Beklenen_enjeksiyon_suresi = x / 2; // buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
                     veri_iletisim.veri_Al(ref x);
-                    Minimum_enjeksiyon_suresi = (byte)(x / 2);// buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
+                    Minimum_enjeksiyon_suresi = x / 2;// buradaki verigeri 10 la çarparak der kontrollerinde kullanguz
                     veri_iletisim.veri_Al(ref x);
                     Silindirler_arasi_bekleme_suresi = x;
                     veri_iletisim.veri_Al(ref x);
@@ -206,7 +206,7 @@ namespace ECU_INTERFACE.Forms
                     veri_iletisim.veri_Al(ref x);
                     gaza_gecislerde_buzzer_aktif = Convert.ToBoolean(x);
                     veri_iletisim.veri_Al(ref x);
-                    Minimum_LPG_basinci = (byte)(x / 10);
+                    Minimum_LPG_basinci = x / 10;
                     veri_iletisim.veri_Al(ref x);
                     LPG_basinc_olcum_suresi = x;
                     veri_iletisim.veri_Al(ref x);
@@ -557,9 +557,9 @@ namespace ECU_INTERFACE.Forms
                 normal_gaz_basinci_degeri = 15;
                 yakit_turu = 0x02;
             }
-            numericUpDown9.Value = (decimal.Divide((decimal)Maksimum_LPG_basinci, 10));
-            numericUpDown6.Value = (decimal.Divide((decimal)Minimum_LPG_basinci, 10));
-            numericUpDown4.Value = (decimal.Divide((decimal)normal_gaz_basinci_degeri, 10));
+            numericUpDown9.Value = decimal.Divide(Maksimum_LPG_basinci, 10);
+            numericUpDown6.Value = decimal.Divide(Minimum_LPG_basinci, 10);
+            numericUpDown4.Value = decimal.Divide(normal_gaz_basinci_degeri, 10);
         }
 
 
@@ -762,8 +762,7 @@ namespace ECU_INTERFACE.Forms
 
         private void Ayarlari_Dosyaya_kaydet()
         {
-            byte[] dosya = new byte[0x400];
-            dosya = kaydedilecek_dosyayi_hazirla();
+            byte[] dosya = kaydedilecek_dosyayi_hazirla();
             SaveFileDialog dosya_kaydetme = new SaveFileDialog();
             dosya_kaydetme.Filter = lp.secilen_dile_gore_string_ver(118) + "(*.ssA)|*.ssA|" + "All files (*.*)|*.*" ;
            
@@ -788,7 +787,7 @@ namespace ECU_INTERFACE.Forms
         }
         private bool kayittan_dosya_al_ve_Degiskenlere_yerlestir()
         {
-            byte[] dosya = new byte[0x400];
+            byte[] dosya;
             OpenFileDialog dosya_ac = new OpenFileDialog();
             dosya_ac.Filter = lp.secilen_dile_gore_string_ver(118)+"(*.ssA)|*.ssA|" + "All files (*.*)|*.*";
             dosya_ac.InitialDirectory = "c:\\Dranetor_Data\\";
@@ -855,9 +854,9 @@ namespace ECU_INTERFACE.Forms
                  //0x02
                  numericUpDown11.Value = maksimum_enjeksiyon_suresi;
                 //0x04
-                 comboBox11.SelectedIndex = (int )enjeksiyon_filitre_degeri;
+                 comboBox11.SelectedIndex = enjeksiyon_filitre_degeri;
                 //0x06
-                 comboBox17.SelectedIndex = (int)enjektor_on_isitma;
+                 comboBox17.SelectedIndex = enjektor_on_isitma;
                  // 0x008
 
                  x = motor_sicaklik_uyarisi;
@@ -866,29 +865,29 @@ namespace ECU_INTERFACE.Forms
                      x =79;
                  }
                  x = (byte)( x- 79);
-                 comboBox8.SelectedIndex = (int)x;
+                 comboBox8.SelectedIndex = x;
                  //0x08 
 
                  comboBox6.SelectedIndex = oksijen_sensoru;
                  //0x09
                  checkBox5.Checked = Convert.ToBoolean(kritik_sicaklik_benzine_don);
                  //0x07
-                 comboBox9.SelectedIndex = (int)anahtar_davranisi; 
+                 comboBox9.SelectedIndex = anahtar_davranisi; 
                  //0x10
-                 comboBox10.SelectedIndex =(int)enjektor_tipi;
+                 comboBox10.SelectedIndex = enjektor_tipi;
 
                  numericUpDown1.Value = Lpgye_gecme_sicakligi;//0x1B 
                  numericUpDown3.Value = Lpgye_gecme_gecikmesi;// 0x1C 
-                 numericUpDown2.Value = (decimal.Divide((decimal)Beklenen_enjeksiyon_suresi, (decimal)(10)));// 0x1D
-                 numericUpDown10.Value = (decimal.Divide((decimal)Minimum_enjeksiyon_suresi, (decimal)(10)));// 0x21 
-                 numericUpDown6.Value = (decimal.Divide((decimal)Minimum_LPG_basinci, (decimal)(10)));// 0x0B
-                 numericUpDown9.Value = (decimal.Divide((decimal)Maksimum_LPG_basinci, (decimal)(10)));// 0x0A 
-                 numericUpDown7.Value = (decimal.Divide((decimal)LPG_basinc_olcum_suresi, (decimal)(10)));// 0x0D 
+                 numericUpDown2.Value = decimal.Divide(Beklenen_enjeksiyon_suresi, 10);// 0x1D
+                 numericUpDown10.Value = decimal.Divide(Minimum_enjeksiyon_suresi, 10);// 0x21 
+                 numericUpDown6.Value = decimal.Divide(Minimum_LPG_basinci, 10);// 0x0B
+                 numericUpDown9.Value = decimal.Divide(Maksimum_LPG_basinci, 10);// 0x0A 
+                 numericUpDown7.Value = decimal.Divide(LPG_basinc_olcum_suresi, 10);// 0x0D 
                  numericUpDown8.Value = Benzine_donme_sicakligi;// 0x1F
-                 numericUpDown5.Value = (decimal.Divide((decimal)Silindirler_arasi_bekleme_suresi, (decimal)(10)));// 0x1A 
+                 numericUpDown5.Value = decimal.Divide(Silindirler_arasi_bekleme_suresi, 10);// 0x1A 
                  checkBox3.Checked = Direkt_LPGde_Calisabilsin;// 0x1E
                  checkBox1.Checked = gaza_gecislerde_buzzer_aktif;// 0x22
-                 numericUpDown4.Value = (decimal.Divide((decimal)normal_gaz_basinci_degeri, (decimal)(10)));// 0x25
+                 numericUpDown4.Value = decimal.Divide(normal_gaz_basinci_degeri, 10);// 0x25
 
                 
 
@@ -1007,8 +1006,7 @@ namespace ECU_INTERFACE.Forms
 
         private void Fabrika_ayarlarına_dön()
         {
-            DialogResult cevap;
-            cevap = MessageBox.Show(lp.secilen_dile_gore_string_ver(127), lp.secilen_dile_gore_string_ver(128), MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+            DialogResult cevap = MessageBox.Show(lp.secilen_dile_gore_string_ver(127), lp.secilen_dile_gore_string_ver(128), MessageBoxButtons.YesNo, MessageBoxIcon.Information);
             if (cevap == DialogResult.Yes)
             {
                 Timer_iletisim.Enabled = false;
