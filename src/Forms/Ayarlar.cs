@@ -724,7 +724,7 @@ namespace ECU_INTERFACE.Forms
         {
             byte[] dosya = new byte[1024];
             Random rastgele_veri = new Random();
-            for(int x = 0;x < 1024;x++)
+            for(int x = 0;x < dosya.Length;x++)
             {
                 dosya[x] = (byte)rastgele_veri.Next(0x00, 0xFF);
             }
