@@ -181,7 +181,7 @@ namespace ECU_INTERFACE.Forms
         
         #region//Ecuden aktarım komutları
 
-        // versiyon numarasını ecu den alır
+        // ayarları ecu den alır
         private bool EKUden_ayarlari_al()
         {
             byte x = 0;
